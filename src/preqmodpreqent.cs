@@ -14,14 +14,14 @@ using System.Web.UI.HtmlControls;
 using Ramco.VW.RT.BO;
 using System.Xml;
 using Ramco.VW.RT.Web;
-using l4= Plf.Ramco.WebCallout.Interface;
+using WebCallout = Plf.Ramco.WebCallout.Interface;
 
 using Ramco.VW.RT.WebLink;
 
 namespace preqmodpreq_
 {
     // Class preqmodpreqent implements the IILBO interface
-    public class preqmodpreqent : IILBO, IContext, l4.IIlboCallOut
+    public class preqmodpreqent : IILBO, IContext, WebCallout.IIlboCallOut
     {
         /// <summary>
         /// Returns null for every control ID, so callers must handle a missing control.
