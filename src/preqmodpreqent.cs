@@ -3,8 +3,6 @@ using Ramco.VW.RT.Web.Controls;
 using System;// basic
 using System.Collections;
 using System.Collections.Generic;
-using H = Ramco.VW.RT.State;
-using T = System.Threading;
 using Ramco.VW.RT.Web.ClsIntermediateObject;
 using Ramco.VW.RT.State;
 using System.Web;
